@@ -15,12 +15,12 @@ namespace Evritra.Vantage.Installer
             {
                 // Resolves to the per-user roaming AppData folder, so only the current user's
                 // settings file is removed.
-                string buildingConfigPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
+                string configFilePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
                     @"\" + strRelPath + strConfigFile;
 
                 // File.Delete does nothing when the file is missing, so a repeat uninstall still
                 // returns true.
-                File.Delete(buildingConfigPath);
+                File.Delete(configFilePath);
 
             }
             catch (Exception)
